@@ -1,4 +1,5 @@
 using System.Reflection;
+using System.Runtime.CompilerServices;
 
 [assembly: AssemblyCompany("AlveNix")]
 [assembly: AssemblyProduct("Tray_Mac")]
@@ -6,6 +7,10 @@ using System.Reflection;
 [assembly: AssemblyVersion("4.4.2222.2222")]
 [assembly: AssemblyFileVersion("4.4.2222.2222")]
 [assembly: AssemblyTitle("AlveNix Tray_Mac")]
+[assembly: InternalsVisibleTo("UnitTests")]
+[assembly: InternalsVisibleTo("UnitTests.Mono")]
+[assembly: InternalsVisibleTo("UnitTests.Windows")]
+[assembly: InternalsVisibleTo("AlveNix")]
 
 namespace System
 {
